@@ -134,7 +134,7 @@ public class GameManager : MonoBehaviour
 
 		timer.zamanDevam = false;	
 
-		steer.wheelAngle = 0;
+		multiTouch.wheelAngle = 0;
 
 		CarMain.gaz = a;
 		CarMain.fren = a;

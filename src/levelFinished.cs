@@ -4,14 +4,14 @@ using UnityEngine;
 /// Single end-of-level panel shared by all 24 levels. Update writes the unlock key for the level
 /// after the one in play. OnGUI stops timer and car input, draws the panel, saves the star count
 /// under levelStar_N and offers the next level. Both act only while EndGameState is set, the car
-/// body moves slower than 0.1 and gameOverKontrol is false. Exactly one level_select flag is
+/// body moves slower than 0.1 and gameOver is false. Exactly one level_select flag is
 /// expected to be set; with two set, both blocks draw their stars on the same spot and both write
 /// their own keys.
 /// </summary>
 public class levelFinished : MonoBehaviour {
 	private multiTouch multi;
 	
-	private collision_detect col_det;
+	private collisionDetect col_det;
 	
 	/// <summary>
 	/// timer.timerStatic alone decides the star count. zamanDevam is written from both sides in
@@ -21,7 +21,7 @@ public class levelFinished : MonoBehaviour {
 
 	private carScript carScript; 
 
-    private EndStateControl endstate;//Tamam
+    private GameManager endstate;//Tamam
 
 	private level_select level_select;
 
@@ -59,166 +59,166 @@ public class levelFinished : MonoBehaviour {
         // every frame while the car stays stopped at the finish. The first key written is level2
         // and the last is level24, so nothing here writes a key for level 1 or for anything past
         // 24.
-        if (level_select.level1 == true && EndStateControl.EndGameState == true)
+        if (level_select.level1 == true && GameManager.EndGameState == true)
         {
-            // These speed and gameOverKontrol tests match the ones OnGUI uses to show the panel,
+            // These speed and gameOver tests match the ones OnGUI uses to show the panel,
             // so the unlock happens in the same frames the panel is drawn. The unlock does not
             // depend on the star count: one star unlocks the next level as well as three.
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level2", 5);//True yapýp açýyorum level2 yi
             }
         }
-        if (level_select.level2 == true && EndStateControl.EndGameState == true)
+        if (level_select.level2 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level3", 5);//True yapýp açýyorum level3 ü
             }
         }
-        if (level_select.level3 == true && EndStateControl.EndGameState == true)
+        if (level_select.level3 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level4", 5);
             }
         }
-        if (level_select.level4 == true && EndStateControl.EndGameState == true)
+        if (level_select.level4 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level5", 5);
             }
         }
-        if (level_select.level5 == true && EndStateControl.EndGameState == true)
+        if (level_select.level5 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level6", 5);
             }
         }
-        if (level_select.level6 == true && EndStateControl.EndGameState == true)
+        if (level_select.level6 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level7", 5);
             }
         }
-        if (level_select.level7 == true && EndStateControl.EndGameState == true)
+        if (level_select.level7 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level8", 5);
             }
         }
-        if (level_select.level8 == true && EndStateControl.EndGameState == true)
+        if (level_select.level8 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level9", 5);
             }
         }
-        if (level_select.level9 == true && EndStateControl.EndGameState == true)
+        if (level_select.level9 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level10", 5);
             }
         }
-        if (level_select.level10 == true && EndStateControl.EndGameState == true)
+        if (level_select.level10 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level11", 5);
             }
         }
-        if (level_select.level11 == true && EndStateControl.EndGameState == true)
+        if (level_select.level11 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level12", 5);
             }
         }
-        if (level_select.level12 == true && EndStateControl.EndGameState == true)
+        if (level_select.level12 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level13", 5);
             }
         }
-        if (level_select.level13 == true && EndStateControl.EndGameState == true)
+        if (level_select.level13 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level14", 5);
             }
         }
-        if (level_select.level14 == true && EndStateControl.EndGameState == true)
+        if (level_select.level14 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level15", 5);
             }
         }
-        if (level_select.level15 == true && EndStateControl.EndGameState == true)
+        if (level_select.level15 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level16", 5);
             }
         }
-        if (level_select.level16 == true && EndStateControl.EndGameState == true)
+        if (level_select.level16 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level17", 5);
             }
         }
-        if (level_select.level17 == true && EndStateControl.EndGameState == true)
+        if (level_select.level17 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level18", 5);
             }
         }
-        if (level_select.level18 == true && EndStateControl.EndGameState == true)
+        if (level_select.level18 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level19", 5);//True yapýp açýyorum levelx i
             }
         }
-        if (level_select.level19 == true && EndStateControl.EndGameState == true)
+        if (level_select.level19 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level20", 5);
             }
         }
-        if (level_select.level20 == true && EndStateControl.EndGameState == true)
+        if (level_select.level20 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level21", 5);//True yapýp açýyorum levelx i
             }
         }
-        if (level_select.level21 == true && EndStateControl.EndGameState == true)
+        if (level_select.level21 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level22", 5);//True yapýp açýyorum levelx i
             }
         }
-        if (level_select.level22 == true && EndStateControl.EndGameState == true)
+        if (level_select.level22 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 PlayerPrefs.SetInt("level23", 5);//True yapýp açýyorum levelx i
             }
         }
-        if (level_select.level23 == true && EndStateControl.EndGameState == true)
+        if (level_select.level23 == true && GameManager.EndGameState == true)
         {
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
                 // Level 23 unlocking level 24 is the last write of the chain; level 24 has no
                 // entry, since nothing follows it.
@@ -228,9 +228,9 @@ public class levelFinished : MonoBehaviour {
 
         // This keeps timer.zamanDevam on every frame during normal play. Once EndGameState is set
         // it stops, so the false written by OnGUI is not undone. After a next-level click it stays
-        // off as well, because gameOverKontrol is then true, until other code clears it. Update
+        // off as well, because gameOver is then true, until other code clears it. Update
         // runs before OnGUI in each frame.
-        if (EndStateControl.EndGameState==false && collision_detect.gameOverKontrol == false)
+        if (GameManager.EndGameState==false && collisionDetect.gameOver == false)
         {
             // This write and the false written by OnGUI never happen in the same frame, because
             // one needs EndGameState false and the other needs it true.
@@ -241,20 +241,20 @@ public class levelFinished : MonoBehaviour {
     /// OnGUI runs several times per frame, once for each IMGUI event: Layout, Repaint and every
     /// mouse or touch event. Every PlayerPrefs write and control reset below repeats on each of
     /// those passes while the panel is up. Nothing is drawn until EndGameState is set,
-    /// gameOverKontrol is false and the engineRpm body has slowed below 0.1.
+    /// gameOver is false and the engineRpm body has slowed below 0.1.
     /// </summary>
     void OnGUI()
     {
-        // EndStateControl.EndGameState and collision_detect.gameOverKontrol are read through their
+        // GameManager.EndGameState and collisionDetect.gameOver are read through their
         // type names, so they are static and keep their values across Application.LoadLevel. Every
         // next-level handler below therefore writes both of them itself before it loads a scene.
-        if (EndStateControl.EndGameState == true)
+        if (GameManager.EndGameState == true)
         {
             // Until the car body is below 0.1, none of the panel code runs and zamanDevam keeps
             // the value Update gave it during play. The star count is read only once this test
             // passes, from whatever timerStatic holds at that moment. Example: at speed 0.15
             // nothing is shown; at 0.09 the panel appears.
-            if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+            if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
             {
 
                 // These four writes are repeated on every pass, not made once. Timer, steering,
@@ -288,7 +288,7 @@ public class levelFinished : MonoBehaviour {
 
                 ), string.Empty, main))
                 {
-                    // Leaves EndGameState, gameOverKontrol and the level flags as they are.
+                    // Leaves EndGameState, gameOver and the level flags as they are.
                     Application.LoadLevel("main_menu");
                 }
                 // Level select button, two W/20 steps right of the main menu button. At 1280 wide,
@@ -320,9 +320,9 @@ public class levelFinished : MonoBehaviour {
                 //Yýldýz sayýsý den sonra Next Level Gösterilsin
 
                 //level1 tamamlanýþ
-                if (level_select.level1 == true && EndStateControl.EndGameState == true)
+                if (level_select.level1 == true && GameManager.EndGameState == true)
                 {
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
                         // The stored levelStar_1 is read first, and in this block the writes only
                         // keep or raise it, so the saved value is the best result so far. The star
@@ -415,17 +415,17 @@ public class levelFinished : MonoBehaviour {
 
                         ), string.Empty, nextLevel))
                         {
-                            // Clearing EndGameState and setting gameOverKontrol come before the
+                            // Clearing EndGameState and setting gameOver come before the
                             // flag change for a reason. The level 2 block further down tests the
                             // flag that the next lines set, and it runs in this same OnGUI pass.
                             // With both statics already changed, its tests fail, so it cannot draw
                             // or save stars for level 2 here. Because these values also survive
                             // the load, a car at rest in the new scene would otherwise meet the
                             // panel conditions straight away.
-                            EndStateControl.EndGameState = false;
-                            // With gameOverKontrol true, Update also stops turning zamanDevam back
+                            GameManager.EndGameState = false;
+                            // With gameOver true, Update also stops turning zamanDevam back
                             // on while EndGameState is false.
-                            collision_detect.gameOverKontrol = true;
+                            collisionDetect.gameOver = true;
 
                             // The level 1 flag is cleared in the same handler that sets level 2,
                             // which keeps exactly one flag true. The level_1 scene is then loaded
@@ -443,11 +443,11 @@ public class levelFinished : MonoBehaviour {
                 }
                 //-------------------------------------------
                 //level2 tamamlanýþ
-                if (level_select.level2 == true && EndStateControl.EndGameState == true)
+                if (level_select.level2 == true && GameManager.EndGameState == true)
                 {
                     // After a click in the level 1 block earlier in this pass, level2 is already
                     // set, but this test and the enclosing EndGameState test both fail by then.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
                         // Level 2 follows the same stored-best rule as level 1, with the same
                         // limits of 20 for three stars and 10 for two.
@@ -521,8 +521,8 @@ public class levelFinished : MonoBehaviour {
                         {
                             // The statics are set before level3 so that the level 3 block below
                             // does nothing in this pass.
-                            EndStateControl.EndGameState = false;
-                            collision_detect.gameOverKontrol = true;
+                            GameManager.EndGameState = false;
+                            collisionDetect.gameOver = true;
 
                             // Swapping the flag from level2 to level3 keeps a single level
                             // selected for the reload of level_1.
@@ -535,12 +535,12 @@ public class levelFinished : MonoBehaviour {
                     }
                 }
                 //level3 tamamlanýþ-----------------------------------
-                if (level_select.level3 == true && EndStateControl.EndGameState == true)
+                if (level_select.level3 == true && GameManager.EndGameState == true)
                 {
 
                     // Also stops the level 3 block after the level 2 click in this pass, which has
                     // just set level3.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
                         // Level 3 uses the same rule and the same 20 and 10 limits as levels 1 and
                         // 2.
@@ -612,8 +612,8 @@ public class levelFinished : MonoBehaviour {
                         {
                             // Both statics change before level4 is set, so the level 4 block skips
                             // this pass.
-                            EndStateControl.EndGameState = false;
-                            collision_detect.gameOverKontrol = true;
+                            GameManager.EndGameState = false;
+                            collisionDetect.gameOver = true;
                             level_select.level3 = false;
                             level_select.level4 = true;
                             Application.LoadLevel("level_1");
@@ -626,11 +626,11 @@ public class levelFinished : MonoBehaviour {
 
                 }
                 //level4 tamamlanýþ-------------------------------------
-                if (level_select.level4 == true && EndStateControl.EndGameState == true)
+                if (level_select.level4 == true && GameManager.EndGameState == true)
                 {
                     // Level 4 uses the same stop test; it also fails right after the level 3 click
                     // in this pass.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
 
                         //Levelx tamamlanýþ
@@ -668,7 +668,6 @@ public class levelFinished : MonoBehaviour {
                             }
                             else
                                 GUI.Button(new Rect((Screen.width - (Screen.width / 2 + Screen.width / 8)), (Screen.height - (Screen.height - ((Screen.width) / 8) - (Screen.width / 32))), Screen.width / 4, (Screen.width / 12.8f)), string.Empty, yildiz1);
-                            GUI.Button(new Rect((Screen.width - (Screen.width / 2 + Screen.width / 8)), (Screen.height - (Screen.height - ((Screen.width) / 8) - (Screen.width / 32))), Screen.width / 4, (Screen.width / 12.8f)), string.Empty, yildiz2);
                         }
                         else
                         {
@@ -704,8 +703,8 @@ public class levelFinished : MonoBehaviour {
                         {
                             // The statics change before the flags, for the same reason as in every
                             // other handler: the level 5 block below must not act in this pass.
-                            EndStateControl.EndGameState = false;
-                            collision_detect.gameOverKontrol = true;
+                            GameManager.EndGameState = false;
+                            collisionDetect.gameOver = true;
 
                             level_select.level4 = false;
                             level_select.level5 = true;
@@ -715,11 +714,11 @@ public class levelFinished : MonoBehaviour {
                     }
                 }
                 //level5 tamamlanýþ--------------------
-                if (level_select.level5 == true && EndStateControl.EndGameState == true)
+                if (level_select.level5 == true && GameManager.EndGameState == true)
                 {
                     // Repeats the stop test; it fails in the pass in which the level 4 button was
                     // clicked.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
 
                         //Levelx tamamlanýþ
@@ -789,10 +788,10 @@ public class levelFinished : MonoBehaviour {
 
                         ), string.Empty, nextLevel))
                         {
-                            // EndGameState and gameOverKontrol change before level6 is set, which
+                            // EndGameState and gameOver change before level6 is set, which
                             // keeps the level 6 block idle for the rest of this pass.
-                            EndStateControl.EndGameState = false;
-                            collision_detect.gameOverKontrol = true;
+                            GameManager.EndGameState = false;
+                            collisionDetect.gameOver = true;
                             level_select.level5 = false;
                             level_select.level6 = true;
                             Application.LoadLevel("level_1");
@@ -804,10 +803,10 @@ public class levelFinished : MonoBehaviour {
 
                 }
                 //level6 tamamlanýþ------------------------
-                if (level_select.level6 == true && EndStateControl.EndGameState == true)
+                if (level_select.level6 == true && GameManager.EndGameState == true)
                 {
                     // Stop test for level 6; it fails after the level 5 click in this pass.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
 
                         //Levelx tamamlanýþ
@@ -877,8 +876,8 @@ public class levelFinished : MonoBehaviour {
                         {
                             // The statics are set before level7 so the level 7 block does not run
                             // in this pass.
-                            EndStateControl.EndGameState = false;
-                            collision_detect.gameOverKontrol = true;
+                            GameManager.EndGameState = false;
+                            collisionDetect.gameOver = true;
                             level_select.level6 = false;
                             level_select.level7 = true;
                             Application.LoadLevel("level_1");
@@ -887,10 +886,10 @@ public class levelFinished : MonoBehaviour {
                     }
                 }
                 //level7 tamamlanýþ----------------------------------
-                if (level_select.level7 == true && EndStateControl.EndGameState == true)
+                if (level_select.level7 == true && GameManager.EndGameState == true)
                 {
                     // Stop test for level 7.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
 
                         //Levelx tamamlanýþ
@@ -959,8 +958,8 @@ public class levelFinished : MonoBehaviour {
                         ), string.Empty, nextLevel))
                         {
                             // The statics change before level8 is set.
-                            EndStateControl.EndGameState = false;
-                            collision_detect.gameOverKontrol = true;
+                            GameManager.EndGameState = false;
+                            collisionDetect.gameOver = true;
                             level_select.level7 = false;
                             level_select.level8 = true;
                             Application.LoadLevel("level_1");
@@ -969,10 +968,10 @@ public class levelFinished : MonoBehaviour {
                     }
                 }
                 //level8 tamamlanýþ--------------------------------
-                if (level_select.level8 == true && EndStateControl.EndGameState == true)
+                if (level_select.level8 == true && GameManager.EndGameState == true)
                 {
                     // Stop test for level 8.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
 
                         //Levelx tamamlanýþ
@@ -1010,7 +1009,6 @@ public class levelFinished : MonoBehaviour {
                             }
                             else
                             {
-                                PlayerPrefs.SetInt("levelStar_8", 1);
                                 GUI.Button(new Rect((Screen.width - (Screen.width / 2 + Screen.width / 8)), (Screen.height - (Screen.height - ((Screen.width) / 8) - (Screen.width / 32))), Screen.width / 4, (Screen.width / 12.8f)), string.Empty, yildiz1);
                             }
                         }
@@ -1045,8 +1043,8 @@ public class levelFinished : MonoBehaviour {
                         {
                             // The statics change first, so the level 9 block set up by this
                             // handler skips this pass.
-                            EndStateControl.EndGameState = false;
-                            collision_detect.gameOverKontrol = true;
+                            GameManager.EndGameState = false;
+                            collisionDetect.gameOver = true;
                             level_select.level8 = false;
                             // Here startapp is activated before level9 is set and before the load;
                             // all of these calls finish within the handler.
@@ -1058,10 +1056,10 @@ public class levelFinished : MonoBehaviour {
                     }
                 }
                 //level9 tamamlanýþ---------------------
-                if (level_select.level9 == true && EndStateControl.EndGameState == true)
+                if (level_select.level9 == true && GameManager.EndGameState == true)
                 {
                     // Stop test for level 9.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
 
                         //Levelx tamamlanýþ
@@ -1133,8 +1131,8 @@ public class levelFinished : MonoBehaviour {
                         ), string.Empty, nextLevel))
                         {
                             // The statics change before level10 is set.
-                            EndStateControl.EndGameState = false;
-                            collision_detect.gameOverKontrol = true;
+                            GameManager.EndGameState = false;
+                            collisionDetect.gameOver = true;
                             level_select.level9 = false;
                             level_select.level10 = true;
                             Application.LoadLevel("level_1");
@@ -1144,10 +1142,10 @@ public class levelFinished : MonoBehaviour {
 
                 }
                 //level10 tamamlanýþ-------------------------------
-                if (level_select.level10 == true && EndStateControl.EndGameState == true)
+                if (level_select.level10 == true && GameManager.EndGameState == true)
                 {
                     // Stop test for level 10.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
 
                         //Levelx tamamlanýþ
@@ -1218,8 +1216,8 @@ public class levelFinished : MonoBehaviour {
                         {
                             // The statics change before level11 is set. This handler does not
                             // touch startapp.
-                            EndStateControl.EndGameState = false;
-                            collision_detect.gameOverKontrol = true;
+                            GameManager.EndGameState = false;
+                            collisionDetect.gameOver = true;
                             level_select.level10 = false;
                             level_select.level11 = true;
                             Application.LoadLevel("level_1");
@@ -1228,10 +1226,10 @@ public class levelFinished : MonoBehaviour {
 
                 }
                 //level11 tamamlanýþ----------------------------------
-                if (level_select.level11 == true && EndStateControl.EndGameState == true)
+                if (level_select.level11 == true && GameManager.EndGameState == true)
                 {
                     // Stop test for level 11.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
 
                         //Levelx tamamlanýþ
@@ -1301,8 +1299,8 @@ public class levelFinished : MonoBehaviour {
                         ), string.Empty, nextLevel))
                         {
                             // The statics change before level12 is set.
-                            EndStateControl.EndGameState = false;
-                            collision_detect.gameOverKontrol = true;
+                            GameManager.EndGameState = false;
+                            collisionDetect.gameOver = true;
                             level_select.level11 = false;
                             level_select.level12 = true;
                             Application.LoadLevel("level_1");
@@ -1313,10 +1311,10 @@ public class levelFinished : MonoBehaviour {
                 }
 
                 //level12 tamamlanýþ------------------------
-                if (level_select.level12 == true && EndStateControl.EndGameState == true)
+                if (level_select.level12 == true && GameManager.EndGameState == true)
                 {
                     // Stop test for level 12.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
 
                         //Levelx tamamlanýþ
@@ -1386,8 +1384,8 @@ public class levelFinished : MonoBehaviour {
                         ), string.Empty, nextLevel))
                         {
                             // The statics change before level13 is set.
-                            EndStateControl.EndGameState = false;
-                            collision_detect.gameOverKontrol = true;
+                            GameManager.EndGameState = false;
+                            collisionDetect.gameOver = true;
                             level_select.level12 = false;
                             level_select.level13 = true;
                             Application.LoadLevel("level_1");
@@ -1396,10 +1394,10 @@ public class levelFinished : MonoBehaviour {
                 }
 
                 //level13 tamamlanýþ
-                if (level_select.level13 == true && EndStateControl.EndGameState == true)
+                if (level_select.level13 == true && GameManager.EndGameState == true)
                 {
                     // Stop test for level 13.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
 
                         //Levelx tamamlanýþ
@@ -1469,8 +1467,8 @@ public class levelFinished : MonoBehaviour {
                         ), string.Empty, nextLevel))
                         {
                             // The statics change before level14 is set.
-                            EndStateControl.EndGameState = false;
-                            collision_detect.gameOverKontrol = true;
+                            GameManager.EndGameState = false;
+                            collisionDetect.gameOver = true;
                             level_select.level13 = false;
                             level_select.level14 = true;
                             Application.LoadLevel("level_1");
@@ -1481,10 +1479,10 @@ public class levelFinished : MonoBehaviour {
                 }
 
                 //level14 tamamlanýþ
-                if (level_select.level14 == true && EndStateControl.EndGameState == true)
+                if (level_select.level14 == true && GameManager.EndGameState == true)
                 {
                     // Stop test for level 14.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
 
                         //Levelx tamamlanýþ
@@ -1553,8 +1551,8 @@ public class levelFinished : MonoBehaviour {
                         ), string.Empty, nextLevel))
                         {
                             // The statics change before level15 is set.
-                            EndStateControl.EndGameState = false;
-                            collision_detect.gameOverKontrol = true;
+                            GameManager.EndGameState = false;
+                            collisionDetect.gameOver = true;
                             level_select.level14 = false;
                             level_select.level15 = true;
                             Application.LoadLevel("level_1");
@@ -1564,10 +1562,10 @@ public class levelFinished : MonoBehaviour {
                 }
 
                 //level15 tamamlanýþ
-                if (level_select.level15 == true && EndStateControl.EndGameState == true)
+                if (level_select.level15 == true && GameManager.EndGameState == true)
                 {
                     // Stop test for level 15.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
 
                         //Levelx tamamlanýþ
@@ -1636,8 +1634,8 @@ public class levelFinished : MonoBehaviour {
                         ), string.Empty, nextLevel))
                         {
                             // The statics change before level16 is set.
-                            EndStateControl.EndGameState = false;
-                            collision_detect.gameOverKontrol = true;
+                            GameManager.EndGameState = false;
+                            collisionDetect.gameOver = true;
                             level_select.level15 = false;
                             level_select.level16 = true;
 
@@ -1647,10 +1645,10 @@ public class levelFinished : MonoBehaviour {
                 }
 
                 //level16 tamamlanýþ
-                if (level_select.level16 == true && EndStateControl.EndGameState == true)
+                if (level_select.level16 == true && GameManager.EndGameState == true)
                 {
                     // Stop test for level 16.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
                         // This repeats the level17 unlock that Update already writes under the
                         // same conditions, so it happens on every OnGUI pass as well as every
@@ -1723,8 +1721,8 @@ public class levelFinished : MonoBehaviour {
                         ), string.Empty, nextLevel))
                         {
                             // The statics change before level17 is set.
-                            EndStateControl.EndGameState = false;
-                            collision_detect.gameOverKontrol = true;
+                            GameManager.EndGameState = false;
+                            collisionDetect.gameOver = true;
                             level_select.level16 = false;
                             level_select.level17 = true;
                             Application.LoadLevel("level_1");
@@ -1734,10 +1732,10 @@ public class levelFinished : MonoBehaviour {
                 }
 
                 //level17 tamamlanýþ
-                if (level_select.level17 == true && EndStateControl.EndGameState == true)
+                if (level_select.level17 == true && GameManager.EndGameState == true)
                 {
                     // Stop test for level 17.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
                         // This repeats the level18 unlock that Update already writes under the
                         // same conditions.
@@ -1808,10 +1806,10 @@ public class levelFinished : MonoBehaviour {
                         ), string.Empty, nextLevel))
                         {
                             // The statics change before level18 is set. The level 18 block below
-                            // checks only its flag, so its gameOverKontrol test is what stops it
+                            // checks only its flag, so its gameOver test is what stops it
                             // in this pass.
-                            EndStateControl.EndGameState = false;
-                            collision_detect.gameOverKontrol = true;
+                            GameManager.EndGameState = false;
+                            collisionDetect.gameOver = true;
                             level_select.level17 = false;
                             level_select.level18 = true;
                             Application.LoadLevel("level_1");
@@ -1824,8 +1822,8 @@ public class levelFinished : MonoBehaviour {
                 {
                     // From level 18 on, the block's entry test checks only the level flag. The
                     // EndGameState test at the top of OnGUI still covers it, and after a click
-                    // earlier in this pass the gameOverKontrol test here fails.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    // earlier in this pass the gameOver test here fails.
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
 
                         //Levelx tamamlanýþ
@@ -1895,11 +1893,11 @@ public class levelFinished : MonoBehaviour {
                         {
                             // The writes come in a different order here, but all four finish
                             // before the level 19 block is evaluated, and that block's
-                            // gameOverKontrol test then fails.
+                            // gameOver test then fails.
                             level_select.level18 = false;
-                            collision_detect.gameOverKontrol = true;
+                            collisionDetect.gameOver = true;
                             level_select.level19 = true;
-                            EndStateControl.EndGameState = false;
+                            GameManager.EndGameState = false;
                             Application.LoadLevel("level_1");
                             startapp.SetActive(true);
                         }
@@ -1911,7 +1909,7 @@ public class levelFinished : MonoBehaviour {
                 {
                     // Stop test for level 19. Its entry test has only the flag, so this is the
                     // check that matters after the level 18 click.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
 
                         //Levelx tamamlanýþ
@@ -1979,12 +1977,12 @@ public class levelFinished : MonoBehaviour {
 
                         ), string.Empty, nextLevel))
                         {
-                            // All four writes run before the level 20 block, whose gameOverKontrol
+                            // All four writes run before the level 20 block, whose gameOver
                             // test then fails for this pass.
                             level_select.level19 = false;
-                            collision_detect.gameOverKontrol = true;
+                            collisionDetect.gameOver = true;
                             level_select.level20 = true;
-                            EndStateControl.EndGameState = false;
+                            GameManager.EndGameState = false;
                             Application.LoadLevel("level_1");
                             startapp.SetActive(true);
                         }
@@ -1994,7 +1992,7 @@ public class levelFinished : MonoBehaviour {
                 if (level_select.level20 == true)
                 {
                     // Stop test for level 20.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
 
                         //Levelx tamamlanýþ
@@ -2064,9 +2062,9 @@ public class levelFinished : MonoBehaviour {
                         {
                             // The writes complete before the level 21 block is checked.
                             level_select.level20 = false;
-                            collision_detect.gameOverKontrol = true;
+                            collisionDetect.gameOver = true;
                             level_select.level21 = true;
-                            EndStateControl.EndGameState = false;
+                            GameManager.EndGameState = false;
                             Application.LoadLevel("level_1");
                             startapp.SetActive(true);
                         }
@@ -2077,7 +2075,7 @@ public class levelFinished : MonoBehaviour {
                 if (level_select.level21 == true)
                 {
                     // Stop test for level 21.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
 
                         //Levelx tamamlanýþ
@@ -2149,9 +2147,9 @@ public class levelFinished : MonoBehaviour {
                         {
                             // The writes complete before the level 22 block is checked.
                             level_select.level21 = false;
-                            collision_detect.gameOverKontrol = true;
+                            collisionDetect.gameOver = true;
                             level_select.level22 = true;
-                            EndStateControl.EndGameState = false;
+                            GameManager.EndGameState = false;
                             Application.LoadLevel("level_1");
                             startapp.SetActive(true);
                         }
@@ -2162,7 +2160,7 @@ public class levelFinished : MonoBehaviour {
                 if (level_select.level22 == true)
                 {
                     // Stop test for level 22.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
 
                         //Levelx tamamlanýþ
@@ -2232,9 +2230,9 @@ public class levelFinished : MonoBehaviour {
                         {
                             // The writes complete before the level 23 block is checked.
                             level_select.level22 = false;
-                            collision_detect.gameOverKontrol = true;
+                            collisionDetect.gameOver = true;
                             level_select.level23 = true;
-                            EndStateControl.EndGameState = false;
+                            GameManager.EndGameState = false;
                             Application.LoadLevel("level_1");
                             startapp.SetActive(true);
                         }
@@ -2245,7 +2243,7 @@ public class levelFinished : MonoBehaviour {
                 if (level_select.level23 == true)
                 {
                     // Stop test for level 23.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
 
                         //Levelx tamamlanýþ
@@ -2316,9 +2314,9 @@ public class levelFinished : MonoBehaviour {
                         {
                             // The writes complete before the level 24 block is checked.
                             level_select.level23 = false;
-                            collision_detect.gameOverKontrol = true;
+                            collisionDetect.gameOver = true;
                             level_select.level24 = true;
-                            EndStateControl.EndGameState = false;
+                            GameManager.EndGameState = false;
                             Application.LoadLevel("level_1");
                             startapp.SetActive(true);
                         }
@@ -2329,7 +2327,7 @@ public class levelFinished : MonoBehaviour {
                 if (level_select.level24 == true)
                 {
                     // Stop test for level 24.
-                    if (engineRpm.velocity.magnitude < 0.1f && collision_detect.gameOverKontrol == false)
+                    if (engineRpm.velocity.magnitude < 0.1f && collisionDetect.gameOver == false)
                     {
 
                         //Levelx tamamlanýþ
@@ -2401,8 +2399,8 @@ public class levelFinished : MonoBehaviour {
                             // The level24 flag is cleared and no other flag is set, so after this
                             // click no level in this chain is selected.
                             level_select.level24 = false;
-                            collision_detect.gameOverKontrol = true;
-                            EndStateControl.EndGameState = false;
+                            collisionDetect.gameOver = true;
+                            GameManager.EndGameState = false;
                             // Unlike the other handlers, this one loads the level select menu
                             // instead of level_1.
                             Application.LoadLevel("levelSelect_menu");

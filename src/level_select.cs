@@ -78,34 +78,34 @@ public class level_select : MonoBehaviour {
 	private multiTouch multi ;
 	
 	/// <summary>
-	/// Static, so the flags outlive the scene change that Application.LoadLevel triggers. Every
-	/// button loads the same scene, "level_1", and the one flag set to true is what records which
-	/// level the player picked.
+	/// Each flag stands for its entry of LevelsButton.level, so the flags outlive the scene change
+	/// that Application.LoadLevel triggers. Every button loads the same scene, "level_1", and the
+	/// one flag set to true is what records which level the player picked.
 	/// </summary>
-	public static bool level1 ;
-	public static    bool level2 ;
-	public static    bool level3 ;
-	public static    bool level4 ;
-	public static    bool level5 ;
-	public static    bool level6 ;
-	public static    bool level7 ;
-	public static    bool level8 ;
-	public static    bool level9 ;
-	public static    bool level10 ;
-	public static    bool level11 ;
-	public static    bool level12 ;
-	public static    bool level13 ;
-	public static    bool level14 ;
-	public static    bool level15 ;
-	public static    bool level16 ;
-	public static    bool level17 ;
-	public static    bool level18 ;
-	public static    bool level19 ;
-	public static    bool level20 ;
-	public static    bool level21 ;
-	public static    bool level22 ;
-	public static    bool level23 ;
-	public static    bool level24 ;
+	public static bool level1 { get { return LevelsButton.level[0]; } set { LevelsButton.level[0] = value; } }
+	public static bool level2 { get { return LevelsButton.level[1]; } set { LevelsButton.level[1] = value; } }
+	public static bool level3 { get { return LevelsButton.level[2]; } set { LevelsButton.level[2] = value; } }
+	public static bool level4 { get { return LevelsButton.level[3]; } set { LevelsButton.level[3] = value; } }
+	public static bool level5 { get { return LevelsButton.level[4]; } set { LevelsButton.level[4] = value; } }
+	public static bool level6 { get { return LevelsButton.level[5]; } set { LevelsButton.level[5] = value; } }
+	public static bool level7 { get { return LevelsButton.level[6]; } set { LevelsButton.level[6] = value; } }
+	public static bool level8 { get { return LevelsButton.level[7]; } set { LevelsButton.level[7] = value; } }
+	public static bool level9 { get { return LevelsButton.level[8]; } set { LevelsButton.level[8] = value; } }
+	public static bool level10 { get { return LevelsButton.level[9]; } set { LevelsButton.level[9] = value; } }
+	public static bool level11 { get { return LevelsButton.level[10]; } set { LevelsButton.level[10] = value; } }
+	public static bool level12 { get { return LevelsButton.level[11]; } set { LevelsButton.level[11] = value; } }
+	public static bool level13 { get { return LevelsButton.level[12]; } set { LevelsButton.level[12] = value; } }
+	public static bool level14 { get { return LevelsButton.level[13]; } set { LevelsButton.level[13] = value; } }
+	public static bool level15 { get { return LevelsButton.level[14]; } set { LevelsButton.level[14] = value; } }
+	public static bool level16 { get { return LevelsButton.level[15]; } set { LevelsButton.level[15] = value; } }
+	public static bool level17 { get { return LevelsButton.level[16]; } set { LevelsButton.level[16] = value; } }
+	public static bool level18 { get { return LevelsButton.level[17]; } set { LevelsButton.level[17] = value; } }
+	public static bool level19 { get { return LevelsButton.level[18]; } set { LevelsButton.level[18] = value; } }
+	public static bool level20 { get { return LevelsButton.level[19]; } set { LevelsButton.level[19] = value; } }
+	public static bool level21 { get { return LevelsButton.level[20]; } set { LevelsButton.level[20] = value; } }
+	public static bool level22 { get { return LevelsButton.level[21]; } set { LevelsButton.level[21] = value; } }
+	public static bool level23 { get { return LevelsButton.level[22]; } set { LevelsButton.level[22] = value; } }
+	public static bool level24 { get { return LevelsButton.level[23]; } set { LevelsButton.level[23] = value; } }
 
 	
 	// Use this for initialization

@@ -25,8 +25,8 @@ public class multiTouch : MonoBehaviour
 	private int touchId6=5;
 
 	private carScript carScript;
-	private EndStateControl endstate;
-	private collision_detect col_det;
+	private GameManager endstate;
+	private collisionDetect col_det;
 
 	public GUITexture gazPedali;
 	public GUITexture frenPedali;
@@ -367,7 +367,7 @@ public class multiTouch : MonoBehaviour
 			}
 		}
 		
-		if(gazDurumu == true && EndStateControl.EndGameState != true && gazDurumu == true && collision_detect.gameOverKontrol != true)
+		if(gazDurumu == true && GameManager.EndGameState != true && gazDurumu == true && collisionDetect.gameOver != true)
 		{
 			foreach(Touch u in Input.touches)
 			{
