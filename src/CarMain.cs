@@ -22,16 +22,18 @@ public class CarMain : MonoBehaviour {
 	void Update () {
 
 		// The rear wheels drive; every wheel brakes; the front wheels steer.
+		float toplamFren = CarControl.brakeInput * frenTorku + carScript.fren;
+
 		foreach (WheelCollider teker in arkaTekerlekler)
+		{
 			teker.motorTorque = (gaz - fren + carScript.motorInput) * motorTorku;
+			teker.brakeTorque = toplamFren;
+		}
 
 		foreach (WheelCollider teker in onTekerlekler)
 		{
-			teker.brakeTorque = CarControl.brakeInput * frenTorku + carScript.fren;
+			teker.brakeTorque = toplamFren;
 			teker.steerAngle = carScript.direksiyon * maxDireksiyonAcisi;
 		}
-
-		foreach (WheelCollider teker in arkaTekerlekler)
-			teker.brakeTorque = CarControl.brakeInput * frenTorku + carScript.fren;
 	}
 }

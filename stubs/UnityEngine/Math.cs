@@ -101,8 +101,6 @@ namespace UnityEngine
 		}
 
 		static float Degrees(double radians) => (float)((radians * 180 / Math.PI + 360) % 360);
-
-		public override string ToString() => eulerAngles.ToString();
 	}
 
 	public struct Rect

@@ -54,8 +54,6 @@ namespace UnityEngine
 		public override string name { get => gameObject.name; set => gameObject.name = value; }
 
 		public Component GetComponent(Type type) => gameObject.GetComponent(type);
-
-		public T GetComponent<T>() where T : class => gameObject.GetComponent<T>();
 	}
 
 	public class Behaviour : Component
