@@ -52,6 +52,10 @@ public static class Komutlar
 						hizlanan.GetComponent<Rigidbody>().velocity = new Vector3(0, 0, Sayi(p[2]));
 				}
 				break;
+			case "slip":
+				if (Bul(p[1], false) is GameObject kayan)
+					kayan.GetComponent<WheelCollider>().sidewaysSlip = Sayi(p[2]);
+				break;
 			case "hit":
 				Engine.NextFrame(() =>
 				{

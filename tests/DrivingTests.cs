@@ -76,11 +76,9 @@ public class DrivingTests
 		Assert.Equal(17.5f, teker.rotation.eulerAngles.y, 2);
 		Assert.Equal(24f, Oyun.Bilesen<wheelAlignment>("tekerFL").RotationValue, 3);
 
-		Teker("FL").sidewaysSlip = 1;
-		Oyun.Oyna("frames 1");
+		Oyun.Oyna("slip wheelFL 1", "frames 1");
 		Assert.Null(Oyun.Obje("skidmark(Clone)"));
-		Teker("FL").sidewaysSlip = 2;
-		Oyun.Oyna("frames 1");
+		Oyun.Oyna("slip wheelFL 2", "frames 1");
 		Assert.NotNull(Oyun.Obje("skidmark(Clone)"));
 
 		Oyun.Oyna("move car 0 1 0", "frames 1");
