@@ -101,9 +101,9 @@ public class multiTouch : MonoBehaviour
 		}
 		else
 		{
-			gazPedali.enabled = true;
-			frenPedali.enabled = true;
-			kamera2.enabled = true;
+			gazPedali.enabled = false;
+			frenPedali.enabled = false;
+			kamera2.enabled = false;
 		}
 		
 		float i;
@@ -352,15 +352,12 @@ public class multiTouch : MonoBehaviour
 				if(ASD < -370)
 					carScript.direksiyon = 1;
 								
-				// Zero is reached without overshooting. The early return skips all pedal, gear and
-				// camera handling for that frame.
+				// Zero is reached without overshooting.
 				if(Mathf.Abs(d)>Mathf.Abs(wheelAngle))
 				{
 					wheelAngle = 0;
-					return;
 				}
-				
-				if(wheelAngle > 0)
+				else if(wheelAngle > 0)
 					wheelAngle -= d;
 				else
 					wheelAngle += d;

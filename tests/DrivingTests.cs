@@ -63,6 +63,14 @@ public class DrivingTests
 		Oyun.Oyna("touch 0 Ended 350 188", "frames 40");
 		Assert.Equal(0, multiTouch.wheelAngle);
 		Assert.Equal(0, Teker("FL").steerAngle);
+
+		// The gas finger lifts on the frame the freed wheel reaches zero.
+		Oyun.Oyna("touch 0 Began 192 350", "frames 1", "touch 0 Moved 350 188", "frames 3",
+			"touch 0 Ended 350 188", "touch 1 Began 1200 100", "frames 15");
+		Assert.True(multiTouch.wheelAngle != 0 && Teker("RL").motorTorque != 0);
+		Oyun.Oyna("touch 1 Ended 1200 100", "frames 2");
+		Assert.Equal(0, multiTouch.wheelAngle);
+		Assert.Equal(0, Teker("RL").motorTorque);
 	}
 
 	[Fact]
