@@ -21,7 +21,7 @@ public class GameManager : MonoBehaviour
 
 	private Rigidbody engineRpm;
 
-	private bool Bool = true;
+	private bool oyunDevam = true;
 
 	private float deltaX;
 	private float deltaZ;
@@ -37,7 +37,7 @@ public class GameManager : MonoBehaviour
 		// The range is 0 to 3. Only 1 shows startapp, so the chance is one in four per level.
 		rnd = Random.Range(0,4);
 
-		Bool = true;
+		oyunDevam = true;
 
 		EndGameState = false;
 
@@ -50,12 +50,12 @@ public class GameManager : MonoBehaviour
 
 	void Update()
 	{
-		if(Bool)
+		if(oyunDevam)
 		{
 			LevelFinish();
 
-			// A coroutine is started every frame until Bool is false. The delayed startapp
-			// activation happens after Bool is already cleared.
+			// A coroutine is started every frame until oyunDevam is false. The delayed startapp
+			// activation happens after oyunDevam is already cleared.
 			StartCoroutine(GameOver());
 
 			FinishControl();
@@ -79,7 +79,7 @@ public class GameManager : MonoBehaviour
 				}
 			}
 
-			Bool = false;
+			oyunDevam = false;
 		}
 	}
 
@@ -122,7 +122,7 @@ public class GameManager : MonoBehaviour
 						}	
 					}
 
-					Bool = false;
+					oyunDevam = false;
 				}
 			}
 		}
@@ -130,14 +130,12 @@ public class GameManager : MonoBehaviour
 
 	public void Reset()
 	{
-		int a = 0;
-
 		timer.zamanDevam = false;	
 
 		multiTouch.wheelAngle = 0;
 
-		CarMain.gaz = a;
-		CarMain.fren = a;
+		CarMain.gaz = 0;
+		CarMain.fren = 0;
 
 		controlCanvas.SetActive(false);
 	}
