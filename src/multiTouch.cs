@@ -49,7 +49,7 @@ public class multiTouch : MonoBehaviour
 	private bool vitesKontrol2;
 	private bool vites3=true;
 	private bool kameraKontrol;
-	private float ASD;
+	private float freeWheelAngle;
 
 	/// <summary>
 	/// Pedal, gear, camera and wheel state all start released, with the front camera and forward
@@ -110,7 +110,7 @@ public class multiTouch : MonoBehaviour
 
 		if(wheelBeingHeld)
 		{
-			Vector2 v=new Vector2(0,0);
+			Vector2 v=Vector2.zero;
 			foreach(Touch u in Input.touches)
 			{
 				if(u.fingerId==touchId)
@@ -261,95 +261,95 @@ public class multiTouch : MonoBehaviour
 				float d=wheelFreeSpeed*Time.deltaTime;
 
 
-				ASD=GetAngle();
+				freeWheelAngle=GetAngle();
 
 				// This uses the angle from before this frame's return step, so steering lags the
 				// drawn wheel by one frame.
-				if(ASD == 0)
+				if(freeWheelAngle == 0)
 					carScript.direksiyon = 0;
-				if(ASD < 10)
+				if(freeWheelAngle < 10)
 					carScript.direksiyon = 0;
-				if(ASD > 0)
+				if(freeWheelAngle > 0)
 					carScript.direksiyon = 0;
-				if(ASD > -10)
+				if(freeWheelAngle > -10)
 					carScript.direksiyon = 0;
 				
-				if(ASD > 10)
+				if(freeWheelAngle > 10)
 					carScript.direksiyon = -0.1f;
-				if(ASD > 30)
+				if(freeWheelAngle > 30)
 					carScript.direksiyon = -0.15f;
-				if(ASD > 50)
+				if(freeWheelAngle > 50)
 					carScript.direksiyon = -0.2f;
-				if(ASD > 70)
+				if(freeWheelAngle > 70)
 					carScript.direksiyon = -0.25f;
-				if(ASD > 90)
+				if(freeWheelAngle > 90)
 					carScript.direksiyon = -0.3f;
-				if(ASD > 110)
+				if(freeWheelAngle > 110)
 					carScript.direksiyon = -0.35f;
-				if(ASD > 130)
+				if(freeWheelAngle > 130)
 					carScript.direksiyon = -0.4f;
-				if(ASD > 150)
+				if(freeWheelAngle > 150)
 					carScript.direksiyon = -0.45f;
-				if(ASD > 170)
+				if(freeWheelAngle > 170)
 					carScript.direksiyon = -0.5f;
-				if(ASD > 190)
+				if(freeWheelAngle > 190)
 					carScript.direksiyon = -0.55f;
-				if(ASD > 210)
+				if(freeWheelAngle > 210)
 					carScript.direksiyon = -0.6f;
-				if(ASD > 230)
+				if(freeWheelAngle > 230)
 					carScript.direksiyon = -0.65f;
-				if(ASD > 250)
+				if(freeWheelAngle > 250)
 					carScript.direksiyon = -0.7f;
-				if(ASD > 270)
+				if(freeWheelAngle > 270)
 					carScript.direksiyon = -0.75f;
-				if(ASD > 290)
+				if(freeWheelAngle > 290)
 					carScript.direksiyon = -0.8f;
-				if(ASD > 310)
+				if(freeWheelAngle > 310)
 					carScript.direksiyon = -0.85f;
-				if(ASD > 330)
+				if(freeWheelAngle > 330)
 					carScript.direksiyon = -0.9f;
-				if(ASD > 350)
+				if(freeWheelAngle > 350)
 					carScript.direksiyon = -0.95f;
-				if(ASD > 370)
+				if(freeWheelAngle > 370)
 					carScript.direksiyon = -1;
 				
-				if(ASD < -10)
+				if(freeWheelAngle < -10)
 					carScript.direksiyon = 0.1f;
-				if(ASD < -30)
+				if(freeWheelAngle < -30)
 					carScript.direksiyon = 0.15f;
-				if(ASD < -50)
+				if(freeWheelAngle < -50)
 					carScript.direksiyon = 0.2f;
-				if(ASD < -70)
+				if(freeWheelAngle < -70)
 					carScript.direksiyon = 0.25f;
-				if(ASD < -90)
+				if(freeWheelAngle < -90)
 					carScript.direksiyon = 0.3f;
-				if(ASD < -110)
+				if(freeWheelAngle < -110)
 					carScript.direksiyon = 0.35f;
-				if(ASD < -130)
+				if(freeWheelAngle < -130)
 					carScript.direksiyon = 0.4f;
-				if(ASD < -150)
+				if(freeWheelAngle < -150)
 					carScript.direksiyon = 0.45f;
-				if(ASD < -170)
+				if(freeWheelAngle < -170)
 					carScript.direksiyon = 0.5f;
-				if(ASD < -190)
+				if(freeWheelAngle < -190)
 					carScript.direksiyon = 0.55f;
-				if(ASD < -210)
+				if(freeWheelAngle < -210)
 					carScript.direksiyon = 0.6f;
-				if(ASD < -230)
+				if(freeWheelAngle < -230)
 					carScript.direksiyon = 0.65f;
-				if(ASD < -250)
+				if(freeWheelAngle < -250)
 					carScript.direksiyon = 0.7f;
-				if(ASD < -270)
+				if(freeWheelAngle < -270)
 					carScript.direksiyon = 0.75f;
-				if(ASD < -290)
+				if(freeWheelAngle < -290)
 					carScript.direksiyon = 0.8f;
-				if(ASD < -310)
+				if(freeWheelAngle < -310)
 					carScript.direksiyon = 0.85f;
-				if(ASD < -330)
+				if(freeWheelAngle < -330)
 					carScript.direksiyon = 0.9f;
-				if(ASD < -350)
+				if(freeWheelAngle < -350)
 					carScript.direksiyon = 0.95f;
-				if(ASD < -370)
+				if(freeWheelAngle < -370)
 					carScript.direksiyon = 1;
 								
 				// Zero is reached without overshooting.
@@ -364,7 +364,7 @@ public class multiTouch : MonoBehaviour
 			}
 		}
 		
-		if(gazDurumu == true && GameManager.EndGameState != true && gazDurumu == true && collisionDetect.gameOver != true)
+		if(gazDurumu == true && GameManager.EndGameState != true && collisionDetect.gameOver != true)
 		{
 			foreach(Touch u in Input.touches)
 			{
