@@ -11,21 +11,15 @@ public class level_secimi : MonoBehaviour
 	/// </summary>
 	public GameObject[] levels;
 
-	public level_secimi()
-	{
-	}
-
 	public virtual void Awake()
 	{
-		bool i;
-		i = true;
-  		for(int a = 0 ; a < ( LevelsButton.level ).Length ; a ++ ) 
+  		for(int a = 0 ; a < LevelsButton.level.Length ; a ++ ) 
 		{
 
 			// Picks the first index whose flag is true; its prefab is placed at the world origin.
-			if( LevelsButton.level[ a ] == i )
+			if( LevelsButton.level[ a ] == true )
 			{
-				Instantiate( levels[ a ] , new Vector3( ((float)0) , ((float)0) , ((float)0) ) , Quaternion.identity );
+				Instantiate( levels[ a ] , Vector3.zero , Quaternion.identity );
 				break;
 			}
 		}
