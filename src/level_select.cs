@@ -74,7 +74,7 @@ public class level_select : MonoBehaviour {
 	private int lvl24_star;
 				
 
-	private object ekranOran ;
+	private int ekranOran ;
 	private multiTouch multi ;
 	
 	/// <summary>
@@ -145,14 +145,13 @@ public class level_select : MonoBehaviour {
 		
 		
 		// Integer division, so the font size is truncated, e.g. width 1080 gives 1080/23 = 46
-		// (46.96 truncated). The result is boxed into an object field and unboxed with (int)
-		// below, so the stored value must stay an int for those casts to succeed.
+		// (46.96 truncated).
 		ekranOran = Screen.width/23;
 			
-			bos.fontSize = (int)ekranOran;
-			oneStar.fontSize=(int)ekranOran;
-			twoStar.fontSize = (int)ekranOran; 
-			threeStar.fontSize = (int)ekranOran; 
+			bos.fontSize = ekranOran;
+			oneStar.fontSize=ekranOran;
+			twoStar.fontSize = ekranOran; 
+			threeStar.fontSize = ekranOran; 
 			
 			// Prefs are re-read on every OnGUI call rather than once in Start, so a value written
 			// elsewhere while this screen is open shows up on the next repaint.
