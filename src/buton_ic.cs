@@ -44,14 +44,12 @@ public class buton_ic : MonoBehaviour {
 				
 	public virtual void  Gaz (){
 	
-		bool hilal=true;
-			
 		// While vitesDurumu is true (set by Vites_D), the throttle writes CarMain.fren instead of
 		// CarMain.gaz.
 		if (vitesDurumu==false){
 			CarMain.gaz=1;
 		}
-		else if (vitesDurumu==hilal){
+		else if (vitesDurumu==true){
 			
 			CarMain.fren=1;
 		}		

@@ -17,11 +17,11 @@ public class levelFinished : MonoBehaviour {
 	/// timer.timerStatic alone decides the star count. zamanDevam is written from both sides in
 	/// this class: Update turns it on during play, and OnGUI turns it off once the panel is up.
 	/// </summary>
-	private timer timer;//Tamam
+	private timer timer;
 
 	private carScript carScript; 
 
-    private GameManager endstate;//Tamam
+    private GameManager endstate;
 
 	private level_select level_select;
 

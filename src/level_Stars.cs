@@ -14,7 +14,7 @@ public class level_Stars : MonoBehaviour {
 		// The parent name must be an integer: "5" reads key "level_5", whose value indexes
 		// starTex.
 		i= int.Parse(levelName);
-		lvl="level_"+"" + i;
+		lvl="level_" + i;
 		int x= PlayerPrefs.GetInt(lvl,0);
 		theImage.sprite = starTex[x];
 	}

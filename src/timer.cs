@@ -70,7 +70,7 @@ public class timer : MonoBehaviour {
 	public virtual void  Update (){		
 		
 		if (zamanDevam==true){
-			w-=(Time.deltaTime);
+			w-=Time.deltaTime;
 			// timerStatic changes only while counting, so it keeps the time left when counting
 			// stopped.
 			timerStatic=w;
@@ -83,7 +83,7 @@ public class timer : MonoBehaviour {
 						
 		}
 		
-		button_text.text=""+w.ToString("F0");
+		button_text.text=w.ToString("F0");
 				
 	}
 }

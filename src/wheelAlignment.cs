@@ -25,7 +25,7 @@ public class wheelAlignment : MonoBehaviour {
 
 		transform.rotation=CorrespondingCollider.transform.rotation * Quaternion.Euler(RotationValue, CorrespondingCollider.steerAngle, 0.0f);
 		// rpm times 6 converts revolutions per minute to degrees per second (360/60).
-		RotationValue += CorrespondingCollider.rpm * (6) * Time.deltaTime;
+		RotationValue += CorrespondingCollider.rpm * 6 * Time.deltaTime;
 		
 		//This code is to instantiate the tire trail effect by the object  SlipPrefab 
 		
